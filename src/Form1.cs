@@ -1,0 +1,371 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Windows.Forms;
+using System.Xml;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+namespace Shoutcast_Downloader
+{
+	public partial class Form1
+	{
+		public Form1()
+		{
+			InitializeComponent();
+		}
+		
+		private void Button1_Click(System.Object sender, System.EventArgs e)
+		{
+			if (CheckedListBox1.Items.Count == 0)
+			{
+				Interaction.MsgBox("Refresh genres!", MsgBoxStyle.OkOnly, null);
+			}
+			else if (CheckedListBox1.CheckedItems.Count == 0)
+			{
+				Interaction.MsgBox("No genres selected!", MsgBoxStyle.OkOnly, null);
+			}
+			else
+			{
+				ProgressBar1.Value = 0;
+				// Progress added per station, as a percentage of the most stations the run can
+				// write. Example: 4 genres with a cap of 25 gives 100 / 100 = 1 per station; 3
+				// genres with a cap of 25 gives about 1.33, which rounds to 1 on each step, so the
+				// bar jumps to 100 at the end.
+				decimal DivideBy = decimal.Divide(100m, (decimal.Multiply(CheckedListBox1.CheckedItems.Count, NumericUpDown1.Value)));
+				TextBox2.Clear();
+				int ErrorCounter = 0;
+				if (RadioButton3.Checked)
+				{
+					// Every path below is built from the dialog's SelectedPath, not from TextBox1,
+					// so both must agree; Button2 keeps them in step.
+					if (Directory.Exists(FolderBrowserDialog1.SelectedPath))
+					{
+						// Directory.Delete without the recursive flag only removes an empty
+						// folder; with files or genre folders inside it throws and the run stops
+						// here.
+						Directory.Delete(FolderBrowserDialog1.SelectedPath);
+						TextBox2.AppendText("Directory: " + FolderBrowserDialog1.SelectedPath + " - Deleted!");
+						TextBox2.AppendText(Environment.NewLine);
+					}
+				}
+				if (!Directory.Exists(FolderBrowserDialog1.SelectedPath))
+				{
+					Directory.CreateDirectory(FolderBrowserDialog1.SelectedPath);
+					TextBox2.AppendText("Directory: " + FolderBrowserDialog1.SelectedPath + " - Created.");
+					TextBox2.AppendText(Environment.NewLine);
+				}
+				else
+				{
+					TextBox2.AppendText("Directory: " + FolderBrowserDialog1.SelectedPath + " - Already exists!");
+					TextBox2.AppendText(Environment.NewLine);
+				}
+				// Each genre is queried separately, and its name is put into the query string as
+				// it appears in the list, after the same character cleaning done in Button3_Click.
+				foreach (object GenreList in CheckedListBox1.CheckedItems)
+				{
+					string GenreName = Conversions.ToString(GenreList);
+					XmlTextReader Reader = new XmlTextReader(@"http://yp.shoutcast.com/sbin/newxml.phtml?genre=" + GenreName);
+					// With no resolver, the reader does not fetch DTDs or other external resources
+					// named in the response.
+					Reader.XmlResolver = null;
+					int PlsCounter = 0;
+					if (!Directory.Exists(FolderBrowserDialog1.SelectedPath + @"/" + GenreName))
+					{
+						Directory.CreateDirectory(FolderBrowserDialog1.SelectedPath + @"/" + GenreName);
+						TextBox2.AppendText("Directory: " + FolderBrowserDialog1.SelectedPath + @"/" + GenreName + " - Created.");
+						TextBox2.AppendText(Environment.NewLine);
+					}
+					else
+					{
+						TextBox2.AppendText("Directory: " + FolderBrowserDialog1.SelectedPath + @"/" + GenreName + " - Already exists!");
+						TextBox2.AppendText(Environment.NewLine);
+					}
+					
+					while (Reader.Read())
+					{
+						if (string.Compare(Reader.Name, "station", false) == 0)
+						{
+							string LineFromNewXMLFile = Reader.ReadOuterXml();
+							// The station element is split on double quotes, so odd indexes hold
+							// attribute values in document order: [1] name, [3] media type, [5]
+							// station id, [7] bitrate. This relies on the attribute order the
+							// directory returns; a reordered or missing attribute shifts every
+							// index.
+							string[] WordArray = LineFromNewXMLFile.Split(new char[] {'"'});
+							string FormatType = "audio/mpeg";
+							if (RadioButton1.Checked)
+								FormatType = "audio/aacp"; //AAC+
+							if (RadioButton2.Checked)
+								FormatType = "audio/mpeg"; //MP3
+							// Non-short-circuit & evaluates every part, so a non-numeric bitrate
+							// in [7] throws here even when the format does not match; this is
+							// outside the try block.
+							if (string.Compare(WordArray[3], FormatType, false) == 0 & Conversions.ToDouble(WordArray[7]) >= Convert.ToDouble(NumericUpDown2.Value) & Conversions.ToDouble(WordArray[7]) <= Convert.ToDouble(NumericUpDown3.Value))
+							{
+								// Names become file names: the escaped ampersand is restored, and
+								// each character Windows forbids in a file name is replaced by a
+								// space. Two stations that reduce to the same name write to the
+								// same file.
+								WordArray[1] = WordArray[1].Replace("&amp;", "&");
+								foreach (char RemoveChar in "\\/:*?\"<>|".ToCharArray())
+									WordArray[1] = WordArray[1].Replace(RemoveChar, ' ');
+								try
+								{
+									WebClient myWebClient = new WebClient();
+									myWebClient.DownloadFile("http://yp.shoutcast.com/sbin/shoutcast-playlist.pls?rn=" + WordArray[5] + "&file=filename.pls", FolderBrowserDialog1.SelectedPath + @"/" + GenreName + @"/" + WordArray[1] + ".pls");
+									TextBox2.AppendText("Downloading: " + WordArray[1] + " - Success.");
+									TextBox2.AppendText(Environment.NewLine);
+									// The sum is checked before it is assigned because a
+									// ProgressBar throws when Value goes above Maximum (100 here).
+									if (decimal.Compare(decimal.Add(ProgressBar1.Value, DivideBy), 100m) <= 0)
+										ProgressBar1.Value = Convert.ToInt32(decimal.Add(ProgressBar1.Value, DivideBy));
+								}
+								catch (Exception ex)
+								{
+									ProjectData.SetProjectError(ex);
+									ErrorCounter++;
+									if (decimal.Compare(decimal.Add(ProgressBar1.Value, DivideBy), 100m) <= 0)
+										ProgressBar1.Value = Convert.ToInt32(decimal.Add(ProgressBar1.Value, DivideBy));
+									TextBox2.AppendText("Downloading: " + WordArray[1] + " - Failed!");
+									TextBox2.AppendText(Environment.NewLine);
+									ProjectData.ClearProjectError();
+								}
+								PlsCounter++;
+								// The cap counts stations that passed the format and bitrate
+								// filter, whether their download succeeded or failed, so failures
+								// also use up a genre's quota.
+								if (decimal.Compare(PlsCounter, NumericUpDown1.Value) == 0)
+									break;
+							}
+						}
+					}
+				}
+				TextBox2.AppendText("Task complete with ");
+				TextBox2.AppendText(Conversions.ToString(ErrorCounter));
+				TextBox2.AppendText(" failure(s).");
+				TextBox2.AppendText(Environment.NewLine);
+				ProgressBar1.Value = 100;
+			}
+		}
+		
+		private void Button2_Click(System.Object sender, System.EventArgs e)
+		{
+			FolderBrowserDialog1.ShowDialog();
+			TextBox1.Text = FolderBrowserDialog1.SelectedPath;
+		}
+		
+		private void Button3_Click(System.Object sender, System.EventArgs e)
+		{
+			// Each click appends the full genre list again without clearing it, so pressing
+			// Refresh twice lists every genre twice.
+			XmlTextReader Reader = new XmlTextReader(@"http://yp.shoutcast.com/sbin/newxml.phtml");
+			Reader.XmlResolver = null;
+			while (Reader.Read())
+			{
+				if (string.Compare(Reader.Name, "genre", false) == 0)
+				{
+					string LineFromNewXMLFile = Reader.ReadOuterXml();
+					string[] WordArray = LineFromNewXMLFile.Split(new char[] {'"'});
+					// Genre names get the same cleaning as station names because each one becomes
+					// a folder name.
+					WordArray[1] = WordArray[1].Replace("&amp;", "&");
+					foreach (char RemoveChar in "\\/:*?\"<>|".ToCharArray())
+						WordArray[1] = WordArray[1].Replace(RemoveChar, ' ');
+					CheckedListBox1.Items.Add(WordArray[1]);
+				}
+			}
+		}
+		
+		private void LinkLabel1_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+		{
+			Process.Start("http://www.selvivo.com");
+		}
+		
+		private void Button4_Click(System.Object sender, System.EventArgs e)
+		{
+			Interaction.MsgBox("Shoutcast Playlist Downloader" + "\r\n" + "Version 1.10" + "\r\n" + "selvivo 2010", MsgBoxStyle.OkOnly, null);
+		}
+		
+		private void Button6_Click(System.Object sender, System.EventArgs e)
+		{
+			if (CheckedListBox1.Items.Count == 0)
+			{
+				Interaction.MsgBox("Refresh genres!", MsgBoxStyle.OkOnly, null);
+			}
+			else if (CheckedListBox1.CheckedItems.Count == 0)
+			{
+				Interaction.MsgBox("No genres selected!", MsgBoxStyle.OkOnly, null);
+			}
+			else if (string.Compare(TextBox3.Text, "", false) == 0)
+			{
+				Interaction.MsgBox("Set .plx url prefix" + "\r\n" + "Example: http://www.mywebsite.com/playlists", MsgBoxStyle.OkOnly, null);
+			}
+			else
+			{
+				ProgressBar1.Value = 0;
+				decimal DivideBy = decimal.Divide(100m, (decimal.Multiply(CheckedListBox1.CheckedItems.Count, NumericUpDown1.Value)));
+				TextBox2.Clear();
+				int ErrorCounter = 0;
+				if (RadioButton3.Checked)
+				{
+					if (Directory.Exists(FolderBrowserDialog1.SelectedPath))
+					{
+						Directory.Delete(FolderBrowserDialog1.SelectedPath);
+						TextBox2.AppendText("Directory: " + FolderBrowserDialog1.SelectedPath + " - Deleted!");
+						TextBox2.AppendText(Environment.NewLine);
+					}
+				}
+				if (!Directory.Exists(FolderBrowserDialog1.SelectedPath))
+				{
+					Directory.CreateDirectory(FolderBrowserDialog1.SelectedPath);
+					TextBox2.AppendText("Directory: " + FolderBrowserDialog1.SelectedPath + " - Created.");
+					TextBox2.AppendText(Environment.NewLine);
+				}
+				else
+				{
+					TextBox2.AppendText("Directory: " + FolderBrowserDialog1.SelectedPath + " - Already exists!");
+					TextBox2.AppendText(Environment.NewLine);
+				}
+				foreach (object GenreList in CheckedListBox1.CheckedItems)
+				{
+					string GenreName = Conversions.ToString(GenreList);
+					if (!Directory.Exists(FolderBrowserDialog1.SelectedPath + @"/" + GenreName))
+					{
+						Directory.CreateDirectory(FolderBrowserDialog1.SelectedPath + @"/" + GenreName);
+						TextBox2.AppendText("Directory: " + FolderBrowserDialog1.SelectedPath + @"/" + GenreName + " - Created.");
+						TextBox2.AppendText(Environment.NewLine);
+					}
+					else
+					{
+						TextBox2.AppendText("Directory: " + FolderBrowserDialog1.SelectedPath + @"/" + GenreName + " - Already exists!");
+						TextBox2.AppendText(Environment.NewLine);
+					}
+					// AppendText adds to an existing file, so in Edit mode a second run writes
+					// another header and more entries into the same genre playlist.
+					StreamWriter Writer = File.AppendText(FolderBrowserDialog1.SelectedPath + @"/" + GenreName + @"/" + GenreName + ".plx");
+					TextBox2.AppendText("File: " + GenreName + ".plx - Created.");
+					TextBox2.AppendText(Environment.NewLine);
+					Writer.WriteLine("version=1");
+					Writer.WriteLine("title=" + GenreName);
+					Writer.WriteLine("");
+					XmlTextReader Reader = new XmlTextReader(@"http://yp.shoutcast.com/sbin/newxml.phtml?genre=" + GenreName);
+					Reader.XmlResolver = null;
+					int PlsCounter = 0;
+					while (Reader.Read())
+					{
+						if (string.Compare(Reader.Name, "station", false) == 0)
+						{
+							string LineFromNewXMLFile = Reader.ReadOuterXml();
+							string[] WordArray = LineFromNewXMLFile.Split(new char[] {'"'});
+							string FormatType = "audio/mpeg";
+							if (RadioButton1.Checked)
+								FormatType = "audio/aacp"; //AAC+
+							if (RadioButton2.Checked)
+								FormatType = "audio/mpeg"; //MP3
+							if (string.Compare(WordArray[3], FormatType, false) == 0 & Conversions.ToDouble(WordArray[7]) >= Convert.ToDouble(NumericUpDown2.Value) & Conversions.ToDouble(WordArray[7]) <= Convert.ToDouble(NumericUpDown3.Value))
+							{
+								// In this mode ampersands become the word "and" instead of "&", so
+								// the names written into .plx files differ from the .pls file
+								// names.
+								WordArray[1] = WordArray[1].Replace("&amp;", "and");
+								foreach (char RemoveChar in "\\/:*?\"<>|".ToCharArray())
+									WordArray[1] = WordArray[1].Replace(RemoveChar, ' ');
+								try
+								{
+									// The type and name lines are written before the fetch, so a
+									// failed fetch leaves an entry without a URL line in the
+									// playlist.
+									Writer.WriteLine("type=audio");
+									Writer.WriteLine("name=" + WordArray[1]);
+									WebClient myWebClient = new WebClient();
+									System.IO.Stream myStream = myWebClient.OpenRead("http://yp.shoutcast.com/sbin/shoutcast-playlist.pls?rn=" + WordArray[5] + "&file=filename.pls");
+									StreamReader sr = new StreamReader(myStream);
+									string TrimWord = "";
+									// The loop ends only when a File1= line is found; if the
+									// playlist has none, ReadLine returns null, StartsWith throws,
+									// and the station is counted as a failure.
+									while (true)
+									{
+										TrimWord = sr.ReadLine();
+										if (TrimWord.StartsWith("File1="))
+										{
+											TrimWord = TrimWord.Substring(6, checked(Strings.Len(TrimWord) - 6));
+											Writer.WriteLine("URL=" + TrimWord + "/");
+											Writer.WriteLine("");
+											sr.Close();
+											break;
+										}
+									}
+									TextBox2.AppendText("Writing: " + WordArray[1] + " - Success.");
+									TextBox2.AppendText(Environment.NewLine);
+									if (decimal.Compare(decimal.Add(ProgressBar1.Value, DivideBy), 100m) <= 0)
+										ProgressBar1.Value = Convert.ToInt32(decimal.Add(ProgressBar1.Value, DivideBy));
+								}
+								catch (Exception ex)
+								{
+									ProjectData.SetProjectError(ex);
+									ErrorCounter++;
+									if (decimal.Compare(decimal.Add(ProgressBar1.Value, DivideBy), 100m) <= 0)
+										ProgressBar1.Value = Convert.ToInt32(decimal.Add(ProgressBar1.Value, DivideBy));
+									TextBox2.AppendText("Writing: " + WordArray[1] + " - Failed!");
+									TextBox2.AppendText(Environment.NewLine);
+									ProjectData.ClearProjectError();
+								}
+								PlsCounter++;
+								if (decimal.Compare(PlsCounter, NumericUpDown1.Value) == 0)
+									break;
+							}
+						}
+					}
+					Reader.Close();
+					Writer.Close();
+				}
+				
+				// The index is rebuilt each run with CreateText and lists every subfolder found on
+				// disk, including genres left from earlier runs in Edit mode.
+				StreamWriter Writer2 = File.CreateText(FolderBrowserDialog1.SelectedPath + @"/shoutcastradio.plx");
+				TextBox2.AppendText("File: shoutcastradio.plx - Created.");
+				TextBox2.AppendText(Environment.NewLine);
+				DirectoryInfo MainFolder = new DirectoryInfo(FolderBrowserDialog1.SelectedPath);
+				DirectoryInfo[] SubFolders = MainFolder.GetDirectories("*.*");
+				Writer2.WriteLine("version=1");
+				Writer2.WriteLine("title=Shoutcast Radio");
+				Writer2.WriteLine("");
+				foreach (DirectoryInfo Folder in SubFolders)
+				{
+					Writer2.WriteLine("type=playlist");
+					Writer2.WriteLine("name=" + Folder.Name);
+					// Links assume the chosen folder is published as "shoutcastradio" under the
+					// prefix typed in TextBox3.
+					Writer2.WriteLine("URL=" + TextBox3.Text + @"/shoutcastradio/" + Folder.Name + @"/" + Folder.Name + ".plx");
+					Writer2.WriteLine("");
+				}
+				Writer2.Close();
+				TextBox2.AppendText("Task complete with ");
+				TextBox2.AppendText(Conversions.ToString(ErrorCounter));
+				TextBox2.AppendText(" failure(s).");
+				TextBox2.AppendText(Environment.NewLine);
+				ProgressBar1.Value = 100;
+			}
+		}
+		
+		private void Button5_Click(System.Object sender, System.EventArgs e)
+		{
+			int UnCheck = 0;
+			int ArrayBoundary;
+			// If any item is unchecked, all are checked; only when every item is already checked
+			// are all cleared. An empty list does nothing.
+			if (CheckedListBox1.CheckedItems.Count < CheckedListBox1.Items.Count)
+			{
+				for (UnCheck = 0, ArrayBoundary = checked(CheckedListBox1.Items.Count - 1); UnCheck <= ArrayBoundary; UnCheck++)
+					CheckedListBox1.SetItemChecked(UnCheck, true);
+			}
+			else
+			{
+				for (UnCheck = 0, ArrayBoundary = checked(CheckedListBox1.Items.Count - 1); UnCheck <= ArrayBoundary; UnCheck++)
+					CheckedListBox1.SetItemChecked(UnCheck, false);
+			}
+		}
+	}
+}
