@@ -41,10 +41,9 @@ namespace Shoutcast_Downloader
 					// so both must agree; Button2 keeps them in step.
 					if (Directory.Exists(FolderBrowserDialog1.SelectedPath))
 					{
-						// Directory.Delete without the recursive flag only removes an empty
-						// folder; with files or genre folders inside it throws and the run stops
-						// here.
-						Directory.Delete(FolderBrowserDialog1.SelectedPath);
+						// The recursive flag removes the folder with the files and genre folders
+						// inside it.
+						Directory.Delete(FolderBrowserDialog1.SelectedPath, true);
 						TextBox2.AppendText("Directory: " + FolderBrowserDialog1.SelectedPath + " - Deleted!");
 						TextBox2.AppendText(Environment.NewLine);
 					}
@@ -140,6 +139,7 @@ namespace Shoutcast_Downloader
 							}
 						}
 					}
+					Reader.Close();
 				}
 				TextBox2.AppendText("Task complete with ");
 				TextBox2.AppendText(Conversions.ToString(ErrorCounter));
@@ -157,8 +157,8 @@ namespace Shoutcast_Downloader
 		
 		private void Button3_Click(System.Object sender, System.EventArgs e)
 		{
-			// Each click appends the full genre list again without clearing it, so pressing
-			// Refresh twice lists every genre twice.
+			// Each click replaces the list, so pressing Refresh twice lists every genre once.
+			CheckedListBox1.Items.Clear();
 			XmlTextReader Reader = new XmlTextReader(@"http://yp.shoutcast.com/sbin/newxml.phtml");
 			Reader.XmlResolver = null;
 			while (Reader.Read())
@@ -175,6 +175,7 @@ namespace Shoutcast_Downloader
 					CheckedListBox1.Items.Add(WordArray[1]);
 				}
 			}
+			Reader.Close();
 		}
 		
 		private void LinkLabel1_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -211,7 +212,7 @@ namespace Shoutcast_Downloader
 				{
 					if (Directory.Exists(FolderBrowserDialog1.SelectedPath))
 					{
-						Directory.Delete(FolderBrowserDialog1.SelectedPath);
+						Directory.Delete(FolderBrowserDialog1.SelectedPath, true);
 						TextBox2.AppendText("Directory: " + FolderBrowserDialog1.SelectedPath + " - Deleted!");
 						TextBox2.AppendText(Environment.NewLine);
 					}
@@ -280,21 +281,23 @@ namespace Shoutcast_Downloader
 									Writer.WriteLine("name=" + WordArray[1]);
 									WebClient myWebClient = new WebClient();
 									System.IO.Stream myStream = myWebClient.OpenRead("http://yp.shoutcast.com/sbin/shoutcast-playlist.pls?rn=" + WordArray[5] + "&file=filename.pls");
-									StreamReader sr = new StreamReader(myStream);
-									string TrimWord = "";
-									// The loop ends only when a File1= line is found; if the
-									// playlist has none, ReadLine returns null, StartsWith throws,
-									// and the station is counted as a failure.
-									while (true)
+									using (StreamReader sr = new StreamReader(myStream))
 									{
-										TrimWord = sr.ReadLine();
-										if (TrimWord.StartsWith("File1="))
+										string TrimWord = "";
+										// The loop ends only when a File1= line is found; if the
+										// playlist has none, ReadLine returns null, StartsWith throws,
+										// and the station is counted as a failure.
+										while (true)
 										{
-											TrimWord = TrimWord.Substring(6, checked(Strings.Len(TrimWord) - 6));
-											Writer.WriteLine("URL=" + TrimWord + "/");
-											Writer.WriteLine("");
-											sr.Close();
-											break;
+											TrimWord = sr.ReadLine();
+											if (TrimWord.StartsWith("File1="))
+											{
+												TrimWord = TrimWord.Substring(6, checked(Strings.Len(TrimWord) - 6));
+												Writer.WriteLine("URL=" + TrimWord + "/");
+												Writer.WriteLine("");
+												sr.Close();
+												break;
+											}
 										}
 									}
 									TextBox2.AppendText("Writing: " + WordArray[1] + " - Success.");
