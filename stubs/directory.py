@@ -25,6 +25,7 @@ class Directory(BaseHTTPRequestHandler):
 	def do_GET(self):
 		url = urlsplit(self.path)
 		query = parse_qs(url.query)
+		found = [station for station in STATIONS if station[2] == query.get("rn", [""])[0]]
 		if url.path.endswith("/newxml.phtml") and "genre" in query:
 			body = "<stationlist>\n" + "".join(
 				'<station name="%s" mt="%s" id="%s" br="%s"/>\n' % (escape(name), media_type, station_id, bitrate)
@@ -33,11 +34,7 @@ class Directory(BaseHTTPRequestHandler):
 		elif url.path.endswith("/newxml.phtml"):
 			genres = dict.fromkeys(station[4] for station in STATIONS)
 			body = "<genrelist>\n" + "".join('<genre name="%s"/>\n' % escape(genre) for genre in genres) + "</genrelist>\n"
-		elif url.path.endswith("/shoutcast-playlist.pls"):
-			found = [station for station in STATIONS if station[2] == query.get("rn", [""])[0]]
-			if not found:
-				self.send_error(404)
-				return
+		elif url.path.endswith("/shoutcast-playlist.pls") and found:
 			name, stream = found[0][0], found[0][5]
 			entry = "File1=%s\nTitle1=%s\nLength1=-1\n" % (stream, name) if stream else ""
 			body = "[playlist]\nnumberofentries=%d\n%sVersion=2\n" % (1 if stream else 0, entry)
