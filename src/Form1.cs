@@ -59,12 +59,13 @@ namespace Shoutcast_Downloader
 					TextBox2.AppendText("Directory: " + FolderBrowserDialog1.SelectedPath + " - Already exists!");
 					TextBox2.AppendText(Environment.NewLine);
 				}
-				// Each genre is queried separately, and its name is put into the query string as
-				// it appears in the list, after the same character cleaning done in Button3_Click.
+				// Each genre is queried separately, and its name is put into the query string,
+				// escaped, as it appears in the list, after the same character cleaning done in
+				// Button3_Click.
 				foreach (object GenreList in CheckedListBox1.CheckedItems)
 				{
 					string GenreName = Conversions.ToString(GenreList);
-					XmlTextReader Reader = new XmlTextReader(@"http://yp.shoutcast.com/sbin/newxml.phtml?genre=" + GenreName);
+					XmlTextReader Reader = new XmlTextReader(@"http://yp.shoutcast.com/sbin/newxml.phtml?genre=" + Uri.EscapeDataString(GenreName));
 					// With no resolver, the reader does not fetch DTDs or other external resources
 					// named in the response.
 					Reader.XmlResolver = null;
@@ -250,7 +251,7 @@ namespace Shoutcast_Downloader
 					Writer.WriteLine("version=1");
 					Writer.WriteLine("title=" + GenreName);
 					Writer.WriteLine("");
-					XmlTextReader Reader = new XmlTextReader(@"http://yp.shoutcast.com/sbin/newxml.phtml?genre=" + GenreName);
+					XmlTextReader Reader = new XmlTextReader(@"http://yp.shoutcast.com/sbin/newxml.phtml?genre=" + Uri.EscapeDataString(GenreName));
 					Reader.XmlResolver = null;
 					int PlsCounter = 0;
 					while (Reader.Read())
@@ -274,11 +275,6 @@ namespace Shoutcast_Downloader
 									WordArray[1] = WordArray[1].Replace(RemoveChar, ' ');
 								try
 								{
-									// The type and name lines are written before the fetch, so a
-									// failed fetch leaves an entry without a URL line in the
-									// playlist.
-									Writer.WriteLine("type=audio");
-									Writer.WriteLine("name=" + WordArray[1]);
 									WebClient myWebClient = new WebClient();
 									System.IO.Stream myStream = myWebClient.OpenRead("http://yp.shoutcast.com/sbin/shoutcast-playlist.pls?rn=" + WordArray[5] + "&file=filename.pls");
 									using (StreamReader sr = new StreamReader(myStream))
@@ -293,6 +289,8 @@ namespace Shoutcast_Downloader
 											if (TrimWord.StartsWith("File1="))
 											{
 												TrimWord = TrimWord.Substring(6, checked(Strings.Len(TrimWord) - 6));
+												Writer.WriteLine("type=audio");
+												Writer.WriteLine("name=" + WordArray[1]);
 												Writer.WriteLine("URL=" + TrimWord + "/");
 												Writer.WriteLine("");
 												sr.Close();

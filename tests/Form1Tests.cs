@@ -85,7 +85,7 @@ namespace Shoutcast_Downloader.Tests
 		{
 			Form.Button3.PerformClick();
 			Form.Button3.PerformClick();
-			Assert.Equal(new object[] {"Top 40", "Rock", "R&B Soul"}, Form.CheckedListBox1.Items.Cast<object>());
+			Assert.Equal(new object[] {"Top 40", "Rock", "R&B Soul", "Drum & Bass"}, Form.CheckedListBox1.Items.Cast<object>());
 		}
 		
 		[Fact]
@@ -112,10 +112,10 @@ namespace Shoutcast_Downloader.Tests
 		[Fact]
 		public void DownloadSavesThePlaylistOfEachStationThatPasses()
 		{
-			RefreshAndTick("Top 40", "Rock");
+			RefreshAndTick("Top 40", "Rock", "Drum & Bass");
 			Form.NumericUpDown1.Value = 5;
 			Form.Button1.PerformClick();
-			string[] Mp3 = {"Rock/Hard Soft Rock.pls", "Rock/Quiet Rock.pls", "Rock/Rock & Roll FM.pls", "Top 40/Chart Beat.pls", "Top 40/Countdown.pls", "Top 40/Hit Parade.pls", "Top 40/Number One.pls", "Top 40/Pop Express.pls"};
+			string[] Mp3 = {"Drum & Bass/Bass Line.pls", "Rock/Hard Soft Rock.pls", "Rock/Quiet Rock.pls", "Rock/Rock & Roll FM.pls", "Top 40/Chart Beat.pls", "Top 40/Countdown.pls", "Top 40/Hit Parade.pls", "Top 40/Number One.pls", "Top 40/Pop Express.pls"};
 			Assert.Equal(Mp3, Written());
 			Assert.Contains("File1=http://stream.example/rockandroll", ReadLines("Rock/Rock & Roll FM.pls"));
 			Assert.DoesNotContain(ReadLines("Rock/Quiet Rock.pls"), Line => Line.StartsWith("File1="));
@@ -167,13 +167,14 @@ namespace Shoutcast_Downloader.Tests
 		[Fact]
 		public void SaveAsPlxWritesGenrePlaylistsAndTheIndex()
 		{
-			RefreshAndTick("Top 40", "Rock");
+			RefreshAndTick("Top 40", "Rock", "Drum & Bass");
 			Form.NumericUpDown1.Value = 5;
 			Form.TextBox3.Text = "http://lists.example";
 			Form.Button6.PerformClick();
-			Assert.Equal(new[] {"Rock/Rock.plx", "Top 40/Top 40.plx", "shoutcastradio.plx"}, Written());
-			Assert.Equal(new[] {"version=1", "title=Rock", "", "type=audio", "name=Rock and Roll FM", "URL=http://stream.example/rockandroll/", "", "type=audio", "name=Hard Soft Rock", "URL=http://stream.example/hardsoft/", "", "type=audio", "name=Quiet Rock"}, ReadLines("Rock/Rock.plx"));
+			Assert.Equal(new[] {"Drum & Bass/Drum & Bass.plx", "Rock/Rock.plx", "Top 40/Top 40.plx", "shoutcastradio.plx"}, Written());
+			Assert.Equal(new[] {"version=1", "title=Rock", "", "type=audio", "name=Rock and Roll FM", "URL=http://stream.example/rockandroll/", "", "type=audio", "name=Hard Soft Rock", "URL=http://stream.example/hardsoft/", ""}, ReadLines("Rock/Rock.plx"));
 			Assert.Equal(5, ReadLines("Top 40/Top 40.plx").Count(Line => Line.StartsWith("URL=")));
+			Assert.Contains("URL=http://stream.example/bassline/", ReadLines("Drum & Bass/Drum & Bass.plx"));
 			string[] Index = ReadLines("shoutcastradio.plx");
 			Assert.Equal(new[] {"version=1", "title=Shoutcast Radio", ""}, Index.Take(3));
 			Assert.Contains("URL=http://lists.example/shoutcastradio/Rock/Rock.plx", Index);
