@@ -353,18 +353,16 @@ namespace Shoutcast_Downloader
 		
 		private void Button5_Click(System.Object sender, System.EventArgs e)
 		{
-			int UnCheck = 0;
-			int ArrayBoundary;
 			// If any item is unchecked, all are checked; only when every item is already checked
 			// are all cleared. An empty list does nothing.
 			if (CheckedListBox1.CheckedItems.Count < CheckedListBox1.Items.Count)
 			{
-				for (UnCheck = 0, ArrayBoundary = checked(CheckedListBox1.Items.Count - 1); UnCheck <= ArrayBoundary; UnCheck++)
+				for (int UnCheck = 0; UnCheck < CheckedListBox1.Items.Count; UnCheck++)
 					CheckedListBox1.SetItemChecked(UnCheck, true);
 			}
 			else
 			{
-				for (UnCheck = 0, ArrayBoundary = checked(CheckedListBox1.Items.Count - 1); UnCheck <= ArrayBoundary; UnCheck++)
+				for (int UnCheck = 0; UnCheck < CheckedListBox1.Items.Count; UnCheck++)
 					CheckedListBox1.SetItemChecked(UnCheck, false);
 			}
 		}
