@@ -121,15 +121,13 @@ namespace Shoutcast_Downloader
 									if (decimal.Compare(decimal.Add(ProgressBar1.Value, DivideBy), 100m) <= 0)
 										ProgressBar1.Value = Convert.ToInt32(decimal.Add(ProgressBar1.Value, DivideBy));
 								}
-								catch (Exception ex)
+								catch (Exception)
 								{
-									ProjectData.SetProjectError(ex);
 									ErrorCounter++;
 									if (decimal.Compare(decimal.Add(ProgressBar1.Value, DivideBy), 100m) <= 0)
 										ProgressBar1.Value = Convert.ToInt32(decimal.Add(ProgressBar1.Value, DivideBy));
 									TextBox2.AppendText("Downloading: " + WordArray[1] + " - Failed!");
 									TextBox2.AppendText(Environment.NewLine);
-									ProjectData.ClearProjectError();
 								}
 								PlsCounter++;
 								// The cap counts stations that passed the format and bitrate
@@ -303,15 +301,13 @@ namespace Shoutcast_Downloader
 									if (decimal.Compare(decimal.Add(ProgressBar1.Value, DivideBy), 100m) <= 0)
 										ProgressBar1.Value = Convert.ToInt32(decimal.Add(ProgressBar1.Value, DivideBy));
 								}
-								catch (Exception ex)
+								catch (Exception)
 								{
-									ProjectData.SetProjectError(ex);
 									ErrorCounter++;
 									if (decimal.Compare(decimal.Add(ProgressBar1.Value, DivideBy), 100m) <= 0)
 										ProgressBar1.Value = Convert.ToInt32(decimal.Add(ProgressBar1.Value, DivideBy));
 									TextBox2.AppendText("Writing: " + WordArray[1] + " - Failed!");
 									TextBox2.AppendText(Environment.NewLine);
-									ProjectData.ClearProjectError();
 								}
 								PlsCounter++;
 								if (decimal.Compare(PlsCounter, NumericUpDown1.Value) == 0)
