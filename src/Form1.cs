@@ -32,7 +32,7 @@ namespace Shoutcast_Downloader
 				// write. Example: 4 genres with a cap of 25 gives 100 / 100 = 1 per station; 3
 				// genres with a cap of 25 gives about 1.33, which rounds to 1 on each step, so the
 				// bar jumps to 100 at the end.
-				decimal DivideBy = decimal.Divide(100m, (decimal.Multiply(CheckedListBox1.CheckedItems.Count, NumericUpDown1.Value)));
+				decimal DivideBy = 100m / (CheckedListBox1.CheckedItems.Count * NumericUpDown1.Value);
 				TextBox2.Clear();
 				int ErrorCounter = 0;
 				if (RadioButton3.Checked)
@@ -118,14 +118,14 @@ namespace Shoutcast_Downloader
 									TextBox2.AppendText(Environment.NewLine);
 									// The sum is checked before it is assigned because a
 									// ProgressBar throws when Value goes above Maximum (100 here).
-									if (decimal.Compare(decimal.Add(ProgressBar1.Value, DivideBy), 100m) <= 0)
-										ProgressBar1.Value = Convert.ToInt32(decimal.Add(ProgressBar1.Value, DivideBy));
+									if (ProgressBar1.Value + DivideBy <= 100m)
+										ProgressBar1.Value = Convert.ToInt32(ProgressBar1.Value + DivideBy);
 								}
 								catch (Exception)
 								{
 									ErrorCounter++;
-									if (decimal.Compare(decimal.Add(ProgressBar1.Value, DivideBy), 100m) <= 0)
-										ProgressBar1.Value = Convert.ToInt32(decimal.Add(ProgressBar1.Value, DivideBy));
+									if (ProgressBar1.Value + DivideBy <= 100m)
+										ProgressBar1.Value = Convert.ToInt32(ProgressBar1.Value + DivideBy);
 									TextBox2.AppendText("Downloading: " + WordArray[1] + " - Failed!");
 									TextBox2.AppendText(Environment.NewLine);
 								}
@@ -133,7 +133,7 @@ namespace Shoutcast_Downloader
 								// The cap counts stations that passed the format and bitrate
 								// filter, whether their download succeeded or failed, so failures
 								// also use up a genre's quota.
-								if (decimal.Compare(PlsCounter, NumericUpDown1.Value) == 0)
+								if (PlsCounter == NumericUpDown1.Value)
 									break;
 							}
 						}
@@ -204,7 +204,7 @@ namespace Shoutcast_Downloader
 			else
 			{
 				ProgressBar1.Value = 0;
-				decimal DivideBy = decimal.Divide(100m, (decimal.Multiply(CheckedListBox1.CheckedItems.Count, NumericUpDown1.Value)));
+				decimal DivideBy = 100m / (CheckedListBox1.CheckedItems.Count * NumericUpDown1.Value);
 				TextBox2.Clear();
 				int ErrorCounter = 0;
 				if (RadioButton3.Checked)
@@ -286,7 +286,7 @@ namespace Shoutcast_Downloader
 											TrimWord = sr.ReadLine();
 											if (TrimWord.StartsWith("File1="))
 											{
-												TrimWord = TrimWord.Substring(6, checked(Strings.Len(TrimWord) - 6));
+												TrimWord = TrimWord.Substring(6);
 												Writer.WriteLine("type=audio");
 												Writer.WriteLine("name=" + WordArray[1]);
 												Writer.WriteLine("URL=" + TrimWord + "/");
@@ -298,19 +298,19 @@ namespace Shoutcast_Downloader
 									}
 									TextBox2.AppendText("Writing: " + WordArray[1] + " - Success.");
 									TextBox2.AppendText(Environment.NewLine);
-									if (decimal.Compare(decimal.Add(ProgressBar1.Value, DivideBy), 100m) <= 0)
-										ProgressBar1.Value = Convert.ToInt32(decimal.Add(ProgressBar1.Value, DivideBy));
+									if (ProgressBar1.Value + DivideBy <= 100m)
+										ProgressBar1.Value = Convert.ToInt32(ProgressBar1.Value + DivideBy);
 								}
 								catch (Exception)
 								{
 									ErrorCounter++;
-									if (decimal.Compare(decimal.Add(ProgressBar1.Value, DivideBy), 100m) <= 0)
-										ProgressBar1.Value = Convert.ToInt32(decimal.Add(ProgressBar1.Value, DivideBy));
+									if (ProgressBar1.Value + DivideBy <= 100m)
+										ProgressBar1.Value = Convert.ToInt32(ProgressBar1.Value + DivideBy);
 									TextBox2.AppendText("Writing: " + WordArray[1] + " - Failed!");
 									TextBox2.AppendText(Environment.NewLine);
 								}
 								PlsCounter++;
-								if (decimal.Compare(PlsCounter, NumericUpDown1.Value) == 0)
+								if (PlsCounter == NumericUpDown1.Value)
 									break;
 							}
 						}
