@@ -32,7 +32,7 @@ namespace Shoutcast_Downloader
 				// write. Example: 4 genres with a cap of 25 gives 100 / 100 = 1 per station; 3
 				// genres with a cap of 25 gives about 1.33, which rounds to 1 on each step, so the
 				// bar jumps to 100 at the end.
-				decimal DivideBy = 100m / (CheckedListBox1.CheckedItems.Count * NumericUpDown1.Value);
+				decimal ProgressStep = 100m / (CheckedListBox1.CheckedItems.Count * NumericUpDown1.Value);
 				TextBox2.Clear();
 				int ErrorCounter = 0;
 				if (RadioButton3.Checked)
@@ -62,9 +62,9 @@ namespace Shoutcast_Downloader
 				// Each genre is queried separately, and its name is put into the query string,
 				// escaped, as it appears in the list, after the same character cleaning done in
 				// Button3_Click.
-				foreach (object GenreList in CheckedListBox1.CheckedItems)
+				foreach (object GenreItem in CheckedListBox1.CheckedItems)
 				{
-					string GenreName = Conversions.ToString(GenreList);
+					string GenreName = Conversions.ToString(GenreItem);
 					XmlTextReader Reader = new XmlTextReader(@"http://yp.shoutcast.com/sbin/newxml.phtml?genre=" + Uri.EscapeDataString(GenreName));
 					// With no resolver, the reader does not fetch DTDs or other external resources
 					// named in the response.
@@ -118,14 +118,14 @@ namespace Shoutcast_Downloader
 									TextBox2.AppendText(Environment.NewLine);
 									// The sum is checked before it is assigned because a
 									// ProgressBar throws when Value goes above Maximum (100 here).
-									if (ProgressBar1.Value + DivideBy <= 100m)
-										ProgressBar1.Value = Convert.ToInt32(ProgressBar1.Value + DivideBy);
+									if (ProgressBar1.Value + ProgressStep <= 100m)
+										ProgressBar1.Value = Convert.ToInt32(ProgressBar1.Value + ProgressStep);
 								}
 								catch (Exception)
 								{
 									ErrorCounter++;
-									if (ProgressBar1.Value + DivideBy <= 100m)
-										ProgressBar1.Value = Convert.ToInt32(ProgressBar1.Value + DivideBy);
+									if (ProgressBar1.Value + ProgressStep <= 100m)
+										ProgressBar1.Value = Convert.ToInt32(ProgressBar1.Value + ProgressStep);
 									TextBox2.AppendText("Downloading: " + WordArray[1] + " - Failed!");
 									TextBox2.AppendText(Environment.NewLine);
 								}
@@ -204,7 +204,7 @@ namespace Shoutcast_Downloader
 			else
 			{
 				ProgressBar1.Value = 0;
-				decimal DivideBy = 100m / (CheckedListBox1.CheckedItems.Count * NumericUpDown1.Value);
+				decimal ProgressStep = 100m / (CheckedListBox1.CheckedItems.Count * NumericUpDown1.Value);
 				TextBox2.Clear();
 				int ErrorCounter = 0;
 				if (RadioButton3.Checked)
@@ -227,9 +227,9 @@ namespace Shoutcast_Downloader
 					TextBox2.AppendText("Directory: " + FolderBrowserDialog1.SelectedPath + " - Already exists!");
 					TextBox2.AppendText(Environment.NewLine);
 				}
-				foreach (object GenreList in CheckedListBox1.CheckedItems)
+				foreach (object GenreItem in CheckedListBox1.CheckedItems)
 				{
-					string GenreName = Conversions.ToString(GenreList);
+					string GenreName = Conversions.ToString(GenreItem);
 					if (!Directory.Exists(FolderBrowserDialog1.SelectedPath + @"/" + GenreName))
 					{
 						Directory.CreateDirectory(FolderBrowserDialog1.SelectedPath + @"/" + GenreName);
@@ -298,14 +298,14 @@ namespace Shoutcast_Downloader
 									}
 									TextBox2.AppendText("Writing: " + WordArray[1] + " - Success.");
 									TextBox2.AppendText(Environment.NewLine);
-									if (ProgressBar1.Value + DivideBy <= 100m)
-										ProgressBar1.Value = Convert.ToInt32(ProgressBar1.Value + DivideBy);
+									if (ProgressBar1.Value + ProgressStep <= 100m)
+										ProgressBar1.Value = Convert.ToInt32(ProgressBar1.Value + ProgressStep);
 								}
 								catch (Exception)
 								{
 									ErrorCounter++;
-									if (ProgressBar1.Value + DivideBy <= 100m)
-										ProgressBar1.Value = Convert.ToInt32(ProgressBar1.Value + DivideBy);
+									if (ProgressBar1.Value + ProgressStep <= 100m)
+										ProgressBar1.Value = Convert.ToInt32(ProgressBar1.Value + ProgressStep);
 									TextBox2.AppendText("Writing: " + WordArray[1] + " - Failed!");
 									TextBox2.AppendText(Environment.NewLine);
 								}
@@ -321,24 +321,24 @@ namespace Shoutcast_Downloader
 				
 				// The index is rebuilt each run with CreateText and lists every subfolder found on
 				// disk, including genres left from earlier runs in Edit mode.
-				StreamWriter Writer2 = File.CreateText(FolderBrowserDialog1.SelectedPath + @"/shoutcastradio.plx");
+				StreamWriter IndexWriter = File.CreateText(FolderBrowserDialog1.SelectedPath + @"/shoutcastradio.plx");
 				TextBox2.AppendText("File: shoutcastradio.plx - Created.");
 				TextBox2.AppendText(Environment.NewLine);
 				DirectoryInfo MainFolder = new DirectoryInfo(FolderBrowserDialog1.SelectedPath);
 				DirectoryInfo[] SubFolders = MainFolder.GetDirectories("*.*");
-				Writer2.WriteLine("version=1");
-				Writer2.WriteLine("title=Shoutcast Radio");
-				Writer2.WriteLine("");
+				IndexWriter.WriteLine("version=1");
+				IndexWriter.WriteLine("title=Shoutcast Radio");
+				IndexWriter.WriteLine("");
 				foreach (DirectoryInfo Folder in SubFolders)
 				{
-					Writer2.WriteLine("type=playlist");
-					Writer2.WriteLine("name=" + Folder.Name);
+					IndexWriter.WriteLine("type=playlist");
+					IndexWriter.WriteLine("name=" + Folder.Name);
 					// Links assume the chosen folder is published as "shoutcastradio" under the
 					// prefix typed in TextBox3.
-					Writer2.WriteLine("URL=" + TextBox3.Text + @"/shoutcastradio/" + Folder.Name + @"/" + Folder.Name + ".plx");
-					Writer2.WriteLine("");
+					IndexWriter.WriteLine("URL=" + TextBox3.Text + @"/shoutcastradio/" + Folder.Name + @"/" + Folder.Name + ".plx");
+					IndexWriter.WriteLine("");
 				}
-				Writer2.Close();
+				IndexWriter.Close();
 				TextBox2.AppendText("Task complete with ");
 				TextBox2.AppendText(Conversions.ToString(ErrorCounter));
 				TextBox2.AppendText(" failure(s).");
@@ -353,13 +353,13 @@ namespace Shoutcast_Downloader
 			// are all cleared. An empty list does nothing.
 			if (CheckedListBox1.CheckedItems.Count < CheckedListBox1.Items.Count)
 			{
-				for (int UnCheck = 0; UnCheck < CheckedListBox1.Items.Count; UnCheck++)
-					CheckedListBox1.SetItemChecked(UnCheck, true);
+				for (int ItemIndex = 0; ItemIndex < CheckedListBox1.Items.Count; ItemIndex++)
+					CheckedListBox1.SetItemChecked(ItemIndex, true);
 			}
 			else
 			{
-				for (int UnCheck = 0; UnCheck < CheckedListBox1.Items.Count; UnCheck++)
-					CheckedListBox1.SetItemChecked(UnCheck, false);
+				for (int ItemIndex = 0; ItemIndex < CheckedListBox1.Items.Count; ItemIndex++)
+					CheckedListBox1.SetItemChecked(ItemIndex, false);
 			}
 		}
 	}
