@@ -291,7 +291,6 @@ namespace Shoutcast_Downloader
 												Writer.WriteLine("name=" + WordArray[1]);
 												Writer.WriteLine("URL=" + TrimWord + "/");
 												Writer.WriteLine("");
-												sr.Close();
 												break;
 											}
 										}
